@@ -1,0 +1,18 @@
+using UnityEngine;
+
+/// <summary>
+/// 编辑器相关工具
+/// </summary>
+public class EditorLog
+{
+    /// <summary>
+    /// 日志颜色
+    /// </summary>
+    public const string LogHeadColor = "#00AA00FF";
+
+    /// <param name="obj"></param>
+    /// <param name="args"></param>
+    public static void Log(object obj, params object[] args)
+    {
+    }
+}
