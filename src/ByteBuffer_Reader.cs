@@ -66,8 +66,7 @@ public class ByteBuffer_Reader
         return BitConverter.ToChar(m_buffer, 0);
     }
     /// <summary>
-    /// The bytes are copied as they are, with no reversal, matching Write(byte[]) only if the
-    /// writer did not reverse them.
+    /// The bytes are copied as they are, with no reversal, as Write(byte[]) writes them.
     /// </summary>
     public byte[] ReadBytes(int count)
     {

@@ -5,8 +5,9 @@ using System.IO;
 
 
 /// <summary>
-/// Writes big-endian values into a MemoryStream. Every value goes through writeBuffer, which
-/// reverses it in place on little-endian hosts.
+/// Writes big-endian values into a MemoryStream. Every fixed-size value goes through writeBuffer,
+/// which reverses it in place on little-endian hosts; byte arrays and string bytes are written as
+/// they are.
 /// </summary>
 public class ByteBuffer_Writer
 {
@@ -68,9 +69,7 @@ public class ByteBuffer_Writer
     }
     public void Write(Byte[] value)
     {
-        // The caller's array is reversed in place on little-endian hosts, both before it is
-        // written and in the caller's own copy.
-        writeBuffer(value);
+        writeBuffer(value, false);
     }
     public void Write(Char value)
     {

@@ -73,8 +73,10 @@ public class StructConvert
         }
         else if (objType == DecimalType)
         {
-            // A decimal is written as 16 zero bytes whatever its value.
-            writer.Write((new byte[16]));
+            foreach (int part in Decimal.GetBits((Decimal)obj))
+            {
+                writer.Write(part);
+            }
         }
         else if (objType == DoubleType)
         {
@@ -125,9 +127,7 @@ public class StructConvert
         //如果是枚举，则按照INT存放
         else if (objType.IsEnum)
         {
-            // The cast to Int32 needs an enum whose underlying type is int; other underlying types
-            // fail the unbox.
-            writer.Write((Int32)obj);
+            writer.Write(Convert.ToInt32(obj));
         }
         else if (objType.IsArray)
         {
@@ -230,8 +230,7 @@ public class StructConvert
         }
         else if (objType == DecimalType)
         {
-            // Decimal reads back as a 16-byte array, not as a decimal value.
-            obj = reader.ReadBytes(16);
+            obj = new Decimal(new int[] { reader.ReadInt32(), reader.ReadInt32(), reader.ReadInt32(), reader.ReadInt32() });
         }
         else if (objType == DoubleType)
         {
@@ -277,8 +276,7 @@ public class StructConvert
 
         else if (objType.IsEnum)
         {
-            // The Int32 is boxed as is and not converted to the enum type.
-            obj = reader.ReadInt32();
+            obj = Enum.ToObject(objType, reader.ReadInt32());
         }
         else if (objType.IsArray)
         {

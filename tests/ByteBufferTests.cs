@@ -32,6 +32,18 @@ public class ByteBufferTests
     }
 
     [Fact]
+    public void ByteArraysAreWrittenAsTheyAre()
+    {
+        byte[] bytes = { 1, 2, 3 };
+        ByteBuffer_Writer writer = new ByteBuffer_Writer();
+        writer.Write(bytes);
+
+        Assert.Equal(new byte[] { 1, 2, 3 }, bytes);
+        Assert.Equal(new byte[] { 1, 2, 3 }, writer.ToBytes());
+        Assert.Equal(new byte[] { 1, 2, 3 }, new ByteBuffer_Reader(writer.ToBytes()).ReadBytes(3));
+    }
+
+    [Fact]
     public void ClosedBuffersCannotBeUsed()
     {
         ByteBuffer_Writer writer = new ByteBuffer_Writer();

@@ -35,6 +35,21 @@ public class StructConvertTests
         public Point P;
     }
 
+    public enum Color { Red, Green = 5 }
+
+    public enum Small : byte { A, B = 7 }
+
+    public class Enums
+    {
+        public Color[] Cs;
+        public Small S;
+    }
+
+    public class Money
+    {
+        public decimal M;
+    }
+
     public class WithInterface
     {
         public IDisposable Handle;
@@ -80,6 +95,22 @@ public class StructConvertTests
     {
         Assert.Equal(new byte[] { 0, 0, 1, 2 }, StructConvert.ToBytes(258));
         Assert.Equal(258, StructConvert.ToStruct(typeof(int), new byte[] { 0, 0, 1, 2 }));
+    }
+
+    [Fact]
+    public void EnumsReadBackAsTheirEnumType()
+    {
+        Enums back = StructConvert.ToStruct<Enums>(StructConvert.ToBytes(new Enums { Cs = new[] { Color.Green, Color.Red }, S = Small.B }));
+
+        Assert.Equal(new[] { Color.Green, Color.Red }, back.Cs);
+        Assert.Equal(Small.B, back.S);
+        Assert.Equal(Color.Green, StructConvert.ToStruct(typeof(Color), StructConvert.ToBytes(Color.Green)));
+    }
+
+    [Fact]
+    public void DecimalsKeepTheirValue()
+    {
+        Assert.Equal(-1.5m, StructConvert.ToStruct<Money>(StructConvert.ToBytes(new Money { M = -1.5m })).M);
     }
 
     [Fact]
