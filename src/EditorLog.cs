@@ -14,5 +14,11 @@ public class EditorLog
     /// <param name="args"></param>
     public static void Log(object obj, params object[] args)
     {
+        string message = obj.ToString();
+        if (args != null && args.Length > 0)
+        {
+            message = string.Format(message, args);
+        }
+        Debug.Log("<color=" + LogHeadColor + ">" + message + "</color>");
     }
 }
