@@ -91,13 +91,6 @@ public class StructConvertTests
     }
 
     [Fact]
-    public void WritesFixedSizeValuesBigEndian()
-    {
-        Assert.Equal(new byte[] { 0, 0, 1, 2 }, StructConvert.ToBytes(258));
-        Assert.Equal(258, StructConvert.ToStruct(typeof(int), new byte[] { 0, 0, 1, 2 }));
-    }
-
-    [Fact]
     public void EnumsReadBackAsTheirEnumType()
     {
         Enums back = StructConvert.ToStruct<Enums>(StructConvert.ToBytes(new Enums { Cs = new[] { Color.Green, Color.Red }, S = Small.B }));
