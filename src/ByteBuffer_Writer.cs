@@ -128,9 +128,8 @@ public class ByteBuffer_Writer
         }
         else
         {
-            // The cast to UInt16 wraps when the encoded string is longer than 65535 bytes, so the
-            // prefix would no longer match the data.
-            UInt16 len = (UInt16)m_encoding.GetByteCount(value);
+            // A string longer than 65535 encoded bytes does not fit the UInt16 prefix and throws.
+            UInt16 len = checked((UInt16)m_encoding.GetByteCount(value));
             writeBuffer(BitConverter.GetBytes(len));
             temp = m_encoding.GetBytes(value);
         }

@@ -191,7 +191,7 @@ public class StructConvert
 
     public static T ToStruct<T>(byte[] bytes, bool isReadNullClassFlag = defaultIsReadWriteNullClassFlag)
     {
-        return (T)ToStruct(typeof(T), bytes, isReadNullClassFlag);
+        return (T)(ToStruct(typeof(T), bytes, isReadNullClassFlag) ?? default(T));
     }
 
     /// <summary>

@@ -131,7 +131,8 @@ public class StructConvertTests
 
             Assert.Null(StructConvert.ToBytes(new AllTypes(), false));
             Assert.Null(StructConvert.ToBytes(null));
-            Assert.Equal(5, capture.Error.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries).Length);
+            Assert.Null(StructConvert.ToBytes(new Inner { Text = new string('曹', 22000) }));
+            Assert.Equal(6, capture.Error.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries).Length);
         }
     }
 }
