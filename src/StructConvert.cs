@@ -295,9 +295,8 @@ public class StructConvert
         {
             if (isReadNullClassFlag)
             {
-                // The flag is true when the object is present, despite the name isNull.
-                bool isNull = reader.ReadBoolean();
-                if (isNull)
+                bool isNotNull = reader.ReadBoolean();
+                if (isNotNull)
                 {
                     obj = CreateInstance(objType);
                     FieldInfo[] fields = objType.GetFields();
