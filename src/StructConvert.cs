@@ -142,8 +142,8 @@ public class StructConvert
 
             for (int i = 0; i < count; i++)
             {
-                System.Object arryItem = objArray.GetValue(i); ;
-                toBytes(writer, objType.GetElementType(), arryItem, isWriteNullClassFlag);
+                System.Object arrayItem = objArray.GetValue(i);
+                toBytes(writer, objType.GetElementType(), arrayItem, isWriteNullClassFlag);
             }
         }
         else if (IsStruct(objType))
