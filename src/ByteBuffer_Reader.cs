@@ -206,8 +206,7 @@ public class ArrayHelper
         if (index + length > array.Length)
             throw new System.Exception("超过数组长度");
 
-        int total = length;
-        int mid = total / 2;//中间值
+        int mid = length / 2;//中间值
         int sIndex = 0;//前边索引
         int eIndex = 0;//后边索引
         for (int i = 0; i < mid; i++)

@@ -44,9 +44,7 @@ public class StructConvert
             ByteBuffer_Writer writer = new ByteBuffer_Writer();
 
             toBytes(writer, obj.GetType(), obj, isWriteNullClassFlag);
-            byte[] bytes = writer.ToBytesAndClose();
-
-            return bytes;
+            return writer.ToBytesAndClose();
         }
         catch (System.Exception ex)
         {
@@ -202,8 +200,7 @@ public class StructConvert
         try
         {
             ByteBuffer_Reader reader = new ByteBuffer_Reader(bytes);
-            object obj = toStruct(reader, type, isReadNullClassFlag);
-            return obj;
+            return toStruct(reader, type, isReadNullClassFlag);
         }
         catch (System.Exception ex)
         {
